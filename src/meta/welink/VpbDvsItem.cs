@@ -1,0 +1,40 @@
+namespace com.zalrafen.meta.welink
+{
+	/// <summary>
+	/// Flat counters. Every field is an int, so each __ accessor returns the field and never uses
+	/// its argument.
+	/// </summary>
+	public class VpbDvsItem
+	{
+		public int count { get; set; }
+		public int excp { get; set; }
+		public int fault { get; set; }
+		public int off { get; set; }
+		public int offline { get; set; }
+		public int on { get; set; }
+		public int online { get; set; }
+		public int warning { get; set; }
+
+		public object this[string property]
+		{
+			get
+			{
+				return Stub.GetPropertyValue(this, property);
+			}
+			set
+			{
+				Stub.SetPropertyValue(this, property, value);
+			}
+		}
+
+		public bool __needLog = true;
+		public int count__(int defaultValue) { return count; }
+		public int excp__(int defaultValue) { return excp; }
+		public int fault__(int defaultValue) { return fault; }
+		public int off__(int defaultValue) { return off; }
+		public int offline__(int defaultValue) { return offline; }
+		public int on__(int defaultValue) { return on; }
+		public int online__(int defaultValue) { return online; }
+		public int warning__(int defaultValue) { return warning; }
+	}
+}
