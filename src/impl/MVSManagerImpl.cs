@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Utilities;
-using Utilities.Extension;
 using com.zalrafen.meta;
 using com.zalrafen.meta.welink;
 using com.zalrafen.meta.handle;
