@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
@@ -64,17 +65,18 @@ namespace com.zalrafen
 		}
 
 		/// <summary>
-		/// Never hands back an empty array. Null or zero-length input becomes a one-element array
-		/// holding a default value: default(T) for primitives, string and DateTime, otherwise a new
-		/// instance. A string element therefore stays null.
+		/// Never hands back an empty array or List&lt;T&gt;. Null or zero-length input becomes a
+		/// one-element array or list holding a default value: default(T) for primitives, string and
+		/// DateTime, otherwise a new instance. A string element therefore stays null.
 		/// </summary>
 		public static object GetNotNullArray(object value, string field, Type propertyType, bool needLog)
 		{
 			var result = GetValue(value, field, needLog);
-			var elementType = propertyType.GetElementType();
+			var isList = propertyType.IsGenericType && propertyType.GetGenericTypeDefinition() == typeof(List<>);
+			var elementType = isList ? propertyType.GetGenericArguments()[0] : propertyType.GetElementType();
 			if (result == null)
 			{
-				if (propertyType.IsArray)
+				if (propertyType.IsArray || isList)
 				{
 					result = Array.CreateInstance(elementType, 1);
 					try
@@ -92,7 +94,7 @@ namespace com.zalrafen
 			}
 			else
 			{
-				if (((Array)result).Length == 0)
+				if (((ICollection)result).Count == 0)
 				{
 					result = Array.CreateInstance(elementType, 1);
 					try
@@ -109,6 +111,9 @@ namespace com.zalrafen
 				}
 			}
 
+			// A list is built as a one-element array first, then copied into a new List<T>.
+			if (isList && result is Array)
+				result = Activator.CreateInstance(propertyType, result);
 			return result;
 		}
 

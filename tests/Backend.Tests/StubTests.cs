@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using com.zalrafen;
 using com.zalrafen.impl;
+using com.zalrafen.meta.handle;
 using com.zalrafen.meta.welink;
 using Newtonsoft.Json;
 using Xunit;
@@ -34,6 +36,24 @@ namespace Backend.Tests
 			Assert.NotNull(devices[0]);
 			var ints = new[] { 1, 2 };
 			Assert.Same(ints, Stub.GetNotNullArray(ints, "f", typeof(int[]), false));
+		}
+
+		[Fact]
+		public void ListAccessorsGiveOneDefaultElementForNullOrEmpty()
+		{
+			var content = new WldWsEvent_Content();
+			Assert.Equal(new List<string> { null }, content.images_1);
+			Assert.IsType<object>(Assert.Single(content.processor_1));
+			content.images = new List<string>();
+			content.processor = new List<object>();
+			Assert.Equal(new List<string> { null }, content.images_1);
+			Assert.Single(content.processor_1);
+			var images = new List<string> { "a.jpg", "b.jpg" };
+			var processors = new List<object> { "p" };
+			content.images = images;
+			content.processor = processors;
+			Assert.Same(images, content.images_1);
+			Assert.Same(processors, content.processor_1);
 		}
 
 		[Fact]
