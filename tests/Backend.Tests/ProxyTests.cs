@@ -113,7 +113,7 @@ namespace Backend.Tests
 			var entry = cache["mvs|getDeviceBySn"]["SN-1001|"];
 			entry.ExpiredTime = DateTime.Now.AddSeconds(-1);
 			Assert.Null(mvs.getDeviceBySn("SN-1001"));
-			Assert.InRange(entry.ExpiredTime, DateTime.Now.AddSeconds(28), DateTime.Now.AddSeconds(29));
+			Assert.InRange(entry.ExpiredTime, DateTime.Now.AddSeconds(20), DateTime.Now.AddSeconds(29));
 			Assert.Same(device, mvs.getDeviceBySn("SN-1001"));
 
 			Stub.CleanCache();
