@@ -23,9 +23,10 @@ namespace Example
 
 			var mvs = args[0] == "mvs";
 			// Each parameter takes the type that the named method declares for it: string or int.
+			// One with no declared type stays the string given, and the proxy's Invoke decides.
 			var declared = (mvs ? typeof(MVSManagerImpl) : typeof(ZalbeVexManagerImpl)).GetMethod(args[1])?.GetParameters()
 				?? new ParameterInfo[0];
-			var parameters = args.Skip(2).Select((p, i) => Convert.ChangeType(p, declared[i].ParameterType)).ToArray();
+			var parameters = args.Skip(2).Select((p, i) => i < declared.Length ? Convert.ChangeType(p, declared[i].ParameterType) : p).ToArray();
 			var answer = mvs
 				? new MVSManagerImpl().Invoke(args[1], parameters)
 				: new ZalbeVexManagerImpl().Invoke(args[1], parameters);
