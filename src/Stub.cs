@@ -237,9 +237,14 @@ namespace com.zalrafen
 				}
 
 				var tagKey = keys[1];
-				// The per-service dictionary is read and written outside the lock, so access to it
-				// is not synchronized between threads.
-				if (!dic.ContainsKey(tagKey) || DateTime.Now.CompareTo(dic[tagKey].ExpiredTime) > 0)
+				// The per-service dictionary is shared between threads, so it is read and written
+				// under its own lock.
+				CValue cached;
+				lock (dic)
+				{
+					dic.TryGetValue(tagKey, out cached);
+				}
+				if (cached == null || DateTime.Now.CompareTo(cached.ExpiredTime) > 0)
 				{
 					HttpStatusCode status;
 					result = RequestServer(service, name, parameters, returnType,out status);
@@ -250,13 +255,16 @@ namespace com.zalrafen
 						var cValue = new CValue(result);
 						cValue.UpdateTime = DateTime.Now;
 						cValue.ExpiredTime = DateTime.Now.AddSeconds(lifeCycle);
-						dic[tagKey] = cValue;
+						lock (dic)
+						{
+							dic[tagKey] = cValue;
+						}
 					}
 					else
 					{
-						if (status!=HttpStatusCode.OK&&dic.ContainsKey(tagKey))
+						if (status!=HttpStatusCode.OK&&cached != null)
 						{
-							var cValue = dic[tagKey];
+							var cValue = cached;
 							cValue.ExpiredTime = cValue.ExpiredTime.AddSeconds(Math.Min(30, lifeCycle));
 						}
 						if (logNull && returnType != typeof(void))
@@ -267,7 +275,7 @@ namespace com.zalrafen
 				}
 				else
 				{
-					result = dic[tagKey].Value;
+					result = cached.Value;
 				}
 
 				return result;
@@ -280,8 +288,8 @@ namespace com.zalrafen
 		}
 
 		/// <summary>
-		/// Null parameters are skipped. Both (null, 5) and (5) therefore map to "5|". Primitives,
-		/// strings and dates use ToString; other values use JSON.
+		/// Each parameter adds its text and "|", a null one "|" alone, so (null, 5) maps to "|5|" and
+		/// (5, null) to "5||". Primitives, strings and dates use ToString; other values use JSON.
 		/// </summary>
 		private string[] GetRequestKey(string service, string name, object[] parameters)
 		{
@@ -304,6 +312,8 @@ namespace com.zalrafen
 							else
 								tagKey += JsonConvert.SerializeObject(o) + "|";
 						}
+						else
+							tagKey += "|";
 					}
 				}
 			}
@@ -359,11 +369,11 @@ namespace com.zalrafen
 							if (o == null)
 								strParams += "params[]=&";
 							else if (o.GetType().IsPrimitive || (o is String) || (o is DateTime))
-								strParams += "params[]=" + o + "&";
+								strParams += "params[]=" + WebUtility.UrlEncode(o + "") + "&";
 							else if (o is Array)
-								strParams += "params[]=" + JsonConvert.SerializeObject(o) + "&";
+								strParams += "params[]=" + WebUtility.UrlEncode(JsonConvert.SerializeObject(o)) + "&";
 							else
-								strParams += "params[]=" + JsonConvert.SerializeObject(o) + "&";
+								strParams += "params[]=" + WebUtility.UrlEncode(JsonConvert.SerializeObject(o)) + "&";
 						}
 
 						NeedLog.Value = true;
@@ -380,7 +390,7 @@ namespace com.zalrafen
 
 					requestStream.Close();
 
-					var responseFromServer = webRequest.GetResponse();
+					using var responseFromServer = webRequest.GetResponse();
 					status = ((HttpWebResponse) responseFromServer).StatusCode;
 					
 					if (status==HttpStatusCode.OK)

@@ -53,9 +53,9 @@ namespace Server
 		{
 			var request = context.Request;
 			var call = request.QueryString["service"] + "." + request.QueryString["method"];
-			// The body is "&params[]=a&params[]=b&", each value as the client wrote it.
+			// The body is "&params[]=a&params[]=b&", each value URL-encoded.
 			var parameters = new StreamReader(request.InputStream).ReadToEnd().Split('&')
-				.Where(p => p.StartsWith("params[]=")).Select(p => p.Substring("params[]=".Length)).ToArray();
+				.Where(p => p.StartsWith("params[]=")).Select(p => WebUtility.UrlDecode(p.Substring("params[]=".Length))).ToArray();
 			int status;
 			string reply;
 			if (request.Headers["signature"] != Sign(key + request.Headers["timestamp"]))

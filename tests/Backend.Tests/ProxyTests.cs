@@ -76,6 +76,7 @@ namespace Backend.Tests
 			var device = Assert.Single(zalbevex.getWelinkDeviceList("F2", 2, 5, 0, "west"));
 			Assert.Equal("D-2007", device.din);
 			Assert.Null(zalbevex.getWelinkDeviceList("F2", 5, 2, 0, "west"));
+			Assert.Equal("D-2009", Assert.Single(zalbevex.getWelinkDeviceList("F3", 2, 5, 0, "R&D lab")).din);
 
 			var counts = zalbevex.getAllDvsCount();
 			Assert.Equal(2, counts.Count);
