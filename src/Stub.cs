@@ -61,7 +61,7 @@ namespace com.zalrafen
 		/// </summary>
 		public static T GetDefaultGeneric<T>()
 		{
-			return (T)default(T);
+			return default(T);
 		}
 
 		/// <summary>
@@ -264,8 +264,7 @@ namespace com.zalrafen
 					{
 						if (status!=HttpStatusCode.OK&&cached != null)
 						{
-							var cValue = cached;
-							cValue.ExpiredTime = cValue.ExpiredTime.AddSeconds(Math.Min(30, lifeCycle));
+							cached.ExpiredTime = cached.ExpiredTime.AddSeconds(Math.Min(30, lifeCycle));
 						}
 						if (logNull && returnType != typeof(void))
 						{
@@ -408,7 +407,7 @@ namespace com.zalrafen
 					}
 					else
 					{
-						Log.Debug("Stub", "Request error, error code is " + ((HttpWebResponse)responseFromServer).StatusCode.ToString());
+						Log.Debug("Stub", "Request error, error code is " + status);
 					}
 					responseFromServer.Close();
 				}
@@ -439,8 +438,7 @@ namespace com.zalrafen
 					if (dm?.res != null)
 					{
 						NeedLog.Value = false;
-						var r = JsonConvert.DeserializeObject(dm.res, returnType);
-						return r;
+						return JsonConvert.DeserializeObject(dm.res, returnType);
 					}
 
 					Log.Debug("Stub","Request error, error is " + result);
