@@ -18,8 +18,8 @@ namespace com.zalrafen.impl {
             // other method here uses 30.
             return (string)Invoke("mvs", "callStreamIpAndToken", new object[]{din, area}, typeof(string), 0, true);
         }
-        public string clearAlarmByDin(string p0, string p1, string p2, string p3) {
-            return (string)Invoke("mvs", "clearAlarmByDin", new object[]{p0, p1, p2, p3}, typeof(string), 30, true);
+        public string clearAlarmByDin(string vType, string subType, string din, string status) {
+            return (string)Invoke("mvs", "clearAlarmByDin", new object[]{vType, subType, din, status}, typeof(string), 30, true);
         }
         public List<ZalbeVexChart> getAggregateData(string indexId) {
             return (List<ZalbeVexChart>)Invoke("mvs", "getAggregateData", new object[]{indexId}, typeof(List<ZalbeVexChart>), 30, true);
@@ -43,8 +43,8 @@ namespace com.zalrafen.impl {
         /// The method name string must match the remote name exactly, including "getgGas".
         /// Correcting the spelling only on this side changes which remote method is called.
         /// </summary>
-        public List<ZalbeVexChart> getgGasAggregateData(string p0) {
-            return (List<ZalbeVexChart>)Invoke("mvs", "getgGasAggregateData", new object[]{p0}, typeof(List<ZalbeVexChart>), 30, true);
+        public List<ZalbeVexChart> getgGasAggregateData(string indexId) {
+            return (List<ZalbeVexChart>)Invoke("mvs", "getgGasAggregateData", new object[]{indexId}, typeof(List<ZalbeVexChart>), 30, true);
         }
         /// <summary>
         /// Dispatch by name that casts parameters by position. Too few entries throws
